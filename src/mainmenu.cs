@@ -59,9 +59,9 @@ public class mainmenu : MonoBehaviour {
         Application.LoadLevel(PlayerPrefs.GetString("Restart"));
     }
 
-    public void Url(string numb)
+    public void Url(string url)
     {
-        Application.OpenURL(numb);
+        Application.OpenURL(url);
     }
 
     public void Deactive(GameObject obj) 
